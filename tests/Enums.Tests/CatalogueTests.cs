@@ -72,6 +72,7 @@ namespace RensaTro.Enums.Tests
             Assert.Contains((long)MaterialItemType.Iron, MaterialItemType.Metals);
             Assert.DoesNotContain((long)MaterialItemType.Oak, MaterialItemType.Metals);
             Assert.Contains((long)MaterialItemType.Oak, MaterialItemType.Woods);
+            Assert.Contains((long)MaterialItemType.Emberbark, MaterialItemType.Woods);
             Assert.DoesNotContain((long)MaterialItemType.Iron, MaterialItemType.Woods);
         }
     }

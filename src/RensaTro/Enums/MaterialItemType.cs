@@ -79,7 +79,8 @@ namespace RensaTro.Enums
             Mahogany,
             SilverWood,
             Acacia,
-            CinderHeart
+            CinderHeart,
+            Emberbark
         };
 
         private static Dictionary<string, long> _cachedDict;
