@@ -5,11 +5,10 @@ namespace RensaTro.Enums
     public static class FacingExtensions
     {
         /// <summary>
-        /// Shifts the base position by the footprint according to facing. The tuple holds x and z
-        /// positions, not sizes. For example, UP at (10, 20) with width 2 and height 3 gives (12,
-        /// 23).
+        /// Shifts the base position by the footprint according to facing, and returns the x and z
+        /// positions. For example, UP at (10, 20) with width 2 and height 3 gives (12, 23).
         /// </summary>
-        public static (float width, float length) CalculateBuildingPosition(this Facing facing, float height, float width, float posx, float posz)
+        public static (float x, float z) CalculateBuildingPosition(this Facing facing, float height, float width, float posx, float posz)
         {
             return facing switch
             {
