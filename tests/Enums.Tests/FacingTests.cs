@@ -23,7 +23,7 @@ namespace RensaTro.Enums.Tests
                 facing.Rotate();
                 Assert.Equal(expected, facing);
                 var rotation = facing.ToBuildingRotationVector3();
-                Assert.Equal((0f, (float)(int)expected, 0f), (rotation.x, rotation.y, rotation.z));
+                Assert.Equal((0f, (float)expected, 0f), (rotation.x, rotation.y, rotation.z));
             }
         }
     }
